@@ -36,8 +36,8 @@ namespace a {
             // on the duplicate key.
             if (!Initialized) {
                 Initialized = true;
-                ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("locale", (object)"ru");
-                ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("full_locale", (object)"ru-RU");
+                ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("locale", "ru");
+                ((System.Collections.Generic.Dictionary<string, object>)PABCSystem.PABCSystem.__CONFIG__).Add("full_locale", "ru-RU");
                 // Modules are initialized in the order listed in the ModuleConfig attribute.
                 __RedirectIOMode.__RedirectIOMode.__InitModule__();
                 GraphABC.GraphABC.__InitModule__();
